@@ -1,0 +1,1 @@
+CREATE TABLE tour(tid INTEGER PRIMARY KEY, name TEXT, price INTEGER);
